@@ -37,7 +37,7 @@ public GameObject arrow;
 		// Probes roughly once per second rather than every frame.
 		if (timer < 0) {
 			timer = 1;
-			var below = BelowMe();
+			BelowMe();
 		}
 	}
 
