@@ -13,7 +13,7 @@ public GameObject arrow;
 	void  Start (){
 		// Cached once at start from the first child, so the ray origin stays fixed in world space
 		// even if the truck moves later.
-		raycastPoint = transform.GetChild(0).gameObject.transform.position;
+		raycastPoint = transform.GetChild(0).position;
 	}
 
 	public void RandomizeLoad (){
